@@ -1,3 +1,5 @@
+using ST.AIs.ApplicationBusinessRules;
+
 namespace MELRERO.AIs.ApplicationBusinessRules
 {
     public interface ISearchingManager

@@ -1,9 +1,10 @@
 using UnityEngine;
 using UnityEngine.AI;
+using ST.AIs.ApplicationBusinessRules;
 
 namespace MELRERO.AIs.ApplicationBusinessRules
 {
-    public class NavMeshController
+    public class NavMeshController : INavMeshSettings
     {
         private NavMeshAgent _navMeshAgent;
         /// <summary>

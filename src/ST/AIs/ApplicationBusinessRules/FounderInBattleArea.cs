@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using ST.Geometry.ABR;
 using ST.Geometry.Domain;
 using UnityEngine;
 using UnityEngine.AI;

@@ -1,0 +1,9 @@
+namespace ST.AIs.ApplicationBusinessRules
+{
+    /// <summary>Whether a navigation move has finished.</summary>
+    public enum NavMeshResult
+    {
+        Finished,
+        InProgress,
+    }
+}
