@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using ST.AI.BelgianAISystem;
 using ST.AIs.ApplicationBusinessRules;
 using ST.AIs.ApplicationBusinessRules.GatewayInterfaces;
 using ST.Geometry.Domain;
@@ -147,7 +148,7 @@ namespace ST.AIs.ABR.Tests
         public void NativeFailuresSurfaceAsIl2CppException()
         {
             var notImplemented = new IAIState(Native.Implementer());
-            var withoutTransform = new ST.AI.BelgianAISystem.TransformBelgianPosition((Transform)null);
+            var withoutTransform = new TransformBelgianPosition((Transform)null);
 
             Assert.Contains("Restart", Assert.Throws<Il2CppException>(notImplemented.Restart).Message);
             Assert.Contains("NullReferenceException", Assert.Throws<Il2CppException>(() => withoutTransform.Position).Message);
