@@ -46,12 +46,12 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
     /// <summary>A native array of object references: header, bounds, length, then the elements.</summary>
     public unsafe class Il2CppReferenceArray<T> : Il2CppObjectBase where T : Il2CppObjectBase
     {
-        public Il2CppReferenceArray(T[] elements) : base(Il2CppRuntime.Allocate(IntPtr.Zero, 32 + IntPtr.Size * elements.Length))
+        public Il2CppReferenceArray(T[] elements) : base(Il2CppRuntime.Allocate(IntPtr.Zero, Il2CppRuntime.ArrayElementsOffset + IntPtr.Size * elements.Length))
         {
-            *(long*)(Pointer + 24) = elements.Length;
+            *(long*)(Pointer + Il2CppRuntime.ArrayElementsOffset - sizeof(long)) = elements.Length;
             for (int i = 0; i < elements.Length; i++)
             {
-                ((IntPtr*)(Pointer + 32))[i] = IL2CPP.Il2CppObjectBaseToPtr(elements[i]);
+                ((IntPtr*)(Pointer + Il2CppRuntime.ArrayElementsOffset))[i] = IL2CPP.Il2CppObjectBaseToPtr(elements[i]);
             }
         }
     }

@@ -47,6 +47,9 @@ namespace Il2CppInterop.Runtime.Runtime
     {
         public const int HeaderSize = 16;
 
+        /// <summary>Where a native array's elements start: after the header, bounds and length.</summary>
+        public const int ArrayElementsOffset = 32;
+
         private static readonly List<NativeClass> Classes = new();
 
         static Il2CppRuntime()

@@ -41,7 +41,7 @@ namespace Il2CppSystem
         /// <summary>The generic definition closed over the first type argument.</summary>
         public unsafe Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
         {
-            IntPtr argument = *(IntPtr*)(typeArguments.Pointer + 32);
+            IntPtr argument = *(IntPtr*)(typeArguments.Pointer + Il2CppRuntime.ArrayElementsOffset);
             IntPtr closed = Il2CppRuntime.CloseGeneric(IL2CPP.il2cpp_class_from_type(Pointer), IL2CPP.il2cpp_class_from_type(argument));
             return new Type(IL2CPP.il2cpp_class_get_type(closed));
         }
