@@ -62,6 +62,7 @@ namespace UnityEngine.AI
         public bool pathPending { get; set; }
         public bool hasPath { get; set; }
         public float remainingDistance { get; set; }
+        public float stoppingDistance { get; set; }
         public bool autoBraking { get; set; }
         public float speed { get; set; }
     }

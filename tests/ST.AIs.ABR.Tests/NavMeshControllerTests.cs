@@ -36,9 +36,10 @@ namespace ST.AIs.ABR.Tests
         [InlineData(false, 0f, true, 1f, NavMeshResult.InProgress)]
         [InlineData(false, 0f, false, 1f, NavMeshResult.Finished)]
         [InlineData(false, 0f, true, 0f, NavMeshResult.Finished)]
-        public void IsFinishedOnlyWhenArrivedAndNoLongerMoving(bool pathPending, float remainingDistance, bool hasPath, float speed, NavMeshResult expected)
+        [InlineData(false, 0.5f, true, 0f, NavMeshResult.Finished, 0.5f)]
+        public void IsFinishedOnlyWhenArrivedAndNoLongerMoving(bool pathPending, float remainingDistance, bool hasPath, float speed, NavMeshResult expected, float stoppingDistance = 0f)
         {
-            var agent = new NavMeshAgent { pathPending = pathPending, remainingDistance = remainingDistance, hasPath = hasPath, velocity = new Vector3(speed, 0, 0) };
+            var agent = new NavMeshAgent { pathPending = pathPending, remainingDistance = remainingDistance, hasPath = hasPath, velocity = new Vector3(speed, 0, 0), stoppingDistance = stoppingDistance };
 
             Assert.Equal(expected, new NavMeshController(agent).IsFinished());
         }

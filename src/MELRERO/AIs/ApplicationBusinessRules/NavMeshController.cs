@@ -8,7 +8,7 @@ namespace MELRERO.AIs.ApplicationBusinessRules
     {
         private NavMeshAgent _navMeshAgent;
         /// <summary>
-        /// Never assigned here, so arrival is checked against its default of zero.
+        /// Taken from the agent's stopping distance each time arrival is checked.
         /// </summary>
         private float _stopDistance;
 
@@ -54,6 +54,7 @@ namespace MELRERO.AIs.ApplicationBusinessRules
             // the move counts as in progress.
             if (false == _navMeshAgent.pathPending)
             {
+                _stopDistance = _navMeshAgent.stoppingDistance;
                 if (_navMeshAgent.remainingDistance <= _stopDistance)
                 {
                     // Within stop distance, the move counts as finished only once the agent has no
