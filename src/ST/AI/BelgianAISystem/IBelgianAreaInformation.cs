@@ -44,7 +44,7 @@ public class IBelgianAreaInformation : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// Rect is a value type, so the runtime returns it boxed; the struct is copied out of
 			// the box, and callers receive a copy, not a live view of the area.
-			return *(Rect*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(Rect*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 

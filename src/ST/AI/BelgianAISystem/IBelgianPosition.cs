@@ -30,7 +30,7 @@ public class IBelgianPosition : Il2CppObjectBase
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The boxed Vector2 is unboxed and copied, so later movement of the source does not
 			// change the returned value.
-			return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 

@@ -29,11 +29,11 @@ public sealed class PositionSearcherResults : Il2CppSystem.ValueType
 		get
 		{
 			// The flag is read as a bool from a single byte at the field offset.
-			return *(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsSucceed));
+			return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsSucceed));
 		}
 		set
 		{
-			*(byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsSucceed)) = (value ? ((byte)1) : ((byte)0));
+			*(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsSucceed)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -42,7 +42,7 @@ public sealed class PositionSearcherResults : Il2CppSystem.ValueType
 		get
 		{
 			// The field holds a raw object reference; zero maps to null.
-			IntPtr value = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ArrivalReceiver));
+			IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ArrivalReceiver));
 			return (value == IntPtr.Zero) ? null : new IArrivalReceiver(value);
 		}
 		set
@@ -58,7 +58,7 @@ public sealed class PositionSearcherResults : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr value = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BelgianAreaInformation));
+			IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BelgianAreaInformation));
 			return (value == IntPtr.Zero) ? null : new IBelgianAreaInformation(value);
 		}
 		set

@@ -27,7 +27,7 @@ public class TransformBelgianPosition : Il2CppSystem.Object
 		get
 		{
 			// A zero reference returns null instead of a Transform wrapper.
-			IntPtr value = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__transform));
+			IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__transform));
 			return (value == IntPtr.Zero) ? null : new Transform(value);
 		}
 		set
@@ -52,7 +52,7 @@ public class TransformBelgianPosition : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The Vector2 arrives boxed and is copied out; each read reflects the transform at
 			// that moment.
-			return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 

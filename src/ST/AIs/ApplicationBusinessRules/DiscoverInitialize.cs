@@ -21,7 +21,7 @@ namespace ST.AIs.ApplicationBusinessRules
 			IntPtr* args = stackalloc IntPtr[2];
 			*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
 			args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(repository);
-			IntPtr resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_TargetData_1_T_IDatabaseRepository_1_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_TargetData_1_T_IDatabaseRepository_1_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 

@@ -20,7 +20,7 @@ namespace ST.AIs.ApplicationBusinessRules
             IntPtr intPtr = default(IntPtr);
             // Null arguments, since the native constructor takes none.
             IntPtr* ptr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(EnemyId.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(EnemyId.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             // Native exceptions come back through intPtr and are thrown only here, after the call
             // returns.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

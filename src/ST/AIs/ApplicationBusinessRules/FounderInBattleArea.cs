@@ -33,7 +33,7 @@ public class FounderInBattleArea : Il2CppSystem.Object
 		{
 			// Reads the raw reference stored at the field's runtime offset inside the native
 			// object; the offset comes from the field handle, so no managed layout is assumed.
-			System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FounderInBattleArea.NativeFieldInfoPtr__battleArea));
+			System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FounderInBattleArea.NativeFieldInfoPtr__battleArea));
 			System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
 			// A null native reference maps to null; otherwise a new wrapper is built on each read,
 			// so two reads are not reference-equal.
@@ -44,7 +44,7 @@ public class FounderInBattleArea : Il2CppSystem.Object
 			System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the GC write barrier rather than a raw pointer write, so the native
 			// collector sees the new reference. Assigning null stores a zero reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FounderInBattleArea.NativeFieldInfoPtr__battleArea)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FounderInBattleArea.NativeFieldInfoPtr__battleArea)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -52,7 +52,7 @@ public class FounderInBattleArea : Il2CppSystem.Object
 	{
 		get
 		{
-			System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FounderInBattleArea.NativeFieldInfoPtr__position));
+			System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FounderInBattleArea.NativeFieldInfoPtr__position));
 			System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
 			// Same as the battle area getter: zero gives null and each read wraps the pointer in a
 			// new proxy.
@@ -61,7 +61,7 @@ public class FounderInBattleArea : Il2CppSystem.Object
 		set
 		{
 			System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FounderInBattleArea.NativeFieldInfoPtr__position)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FounderInBattleArea.NativeFieldInfoPtr__position)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -76,7 +76,7 @@ public class FounderInBattleArea : Il2CppSystem.Object
 		void** __args = stackalloc void*[2]; __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(battleArea); __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(position);
 		// The native constructor runs on the object just allocated by the chained constructor, so
 		// the fields are set by native code, not by this wrapper.
-		System.IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(FounderInBattleArea.NativeMethodInfoPtr__ctor_Public_Void_BattleArea_TargetData_1_IMovingPosition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+		IL2CPP.il2cpp_runtime_invoke(FounderInBattleArea.NativeMethodInfoPtr__ctor_Public_Void_BattleArea_TargetData_1_IMovingPosition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
 		// A native exception is turned into a managed exception after the call; the object is
 		// already allocated if that happens.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -92,7 +92,7 @@ public class FounderInBattleArea : Il2CppSystem.Object
 		void** __args = stackalloc void*[1]; __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(battleArea);
 		// Invoked directly, not through the virtual table, so only the exact native method bound
 		// by token runs.
-		System.IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(FounderInBattleArea.NativeMethodInfoPtr_OverrideBattleArea_Public_Void_BattleArea_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+		IL2CPP.il2cpp_runtime_invoke(FounderInBattleArea.NativeMethodInfoPtr_OverrideBattleArea_Public_Void_BattleArea_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 

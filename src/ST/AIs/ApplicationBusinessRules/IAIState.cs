@@ -26,7 +26,7 @@ public class IAIState : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 		void** __args = null;
 		// The interface method handle is resolved to the concrete object's override before
 		// invoking; calling the interface handle directly would not run the implementation.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAIState.NativeMethodInfoPtr_Restart_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAIState.NativeMethodInfoPtr_Restart_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
 		// Any native exception is rethrown here as a managed exception, so a failing state change
 		// surfaces to the caller.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -40,7 +40,7 @@ public class IAIState : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr __exception = default(System.IntPtr);
 		void** __args = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAIState.NativeMethodInfoPtr_Pause_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAIState.NativeMethodInfoPtr_Pause_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 
@@ -52,7 +52,7 @@ public class IAIState : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr __exception = default(System.IntPtr);
 		void** __args = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAIState.NativeMethodInfoPtr_PauseAndReset_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAIState.NativeMethodInfoPtr_PauseAndReset_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 
@@ -62,7 +62,7 @@ public class IAIState : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr __exception = default(System.IntPtr);
 		void** __args = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAIState.NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAIState.NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 

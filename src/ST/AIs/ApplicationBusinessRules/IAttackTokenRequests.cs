@@ -25,7 +25,7 @@ public class IAttackTokenRequests : Il2CppInterop.Runtime.InteropTypes.Il2CppObj
 		// native implementation.
 		void** __args = stackalloc void*[1]; __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(attackToken);
 		// Dispatches to the concrete object's override of ReturnAttackToken via its virtual table.
-		System.IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAttackTokenRequests.NativeMethodInfoPtr_ReturnAttackToken_Public_Abstract_Virtual_New_Void_AttackToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAttackTokenRequests.NativeMethodInfoPtr_ReturnAttackToken_Public_Abstract_Virtual_New_Void_AttackToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 

@@ -19,7 +19,7 @@ public class ILoseSight : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 		void** __args = null;
 		// Resolved to the concrete override at call time; native exceptions are rethrown right
 		// after.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILoseSight.NativeMethodInfoPtr_OnSightOfPlayerLost_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILoseSight.NativeMethodInfoPtr_OnSightOfPlayerLost_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 

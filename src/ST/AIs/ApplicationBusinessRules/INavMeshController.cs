@@ -30,7 +30,7 @@ public class INavMeshController : Il2CppInterop.Runtime.InteropTypes.Il2CppObjec
 		void** __args = null;
 		// Freeze, Stop and Start are distinct native calls; this wrapper imposes no order between
 		// them.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavMeshController.NativeMethodInfoPtr_Freeze_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavMeshController.NativeMethodInfoPtr_Freeze_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 
@@ -40,7 +40,7 @@ public class INavMeshController : Il2CppInterop.Runtime.InteropTypes.Il2CppObjec
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr __exception = default(System.IntPtr);
 		void** __args = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavMeshController.NativeMethodInfoPtr_Stop_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavMeshController.NativeMethodInfoPtr_Stop_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 
@@ -50,7 +50,7 @@ public class INavMeshController : Il2CppInterop.Runtime.InteropTypes.Il2CppObjec
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr __exception = default(System.IntPtr);
 		void** __args = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavMeshController.NativeMethodInfoPtr_Start_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavMeshController.NativeMethodInfoPtr_Start_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 
@@ -62,7 +62,7 @@ public class INavMeshController : Il2CppInterop.Runtime.InteropTypes.Il2CppObjec
 		void** __args = null;
 		// The native call returns a boxed value type, so the result must be unboxed before
 		// reading.
-		System.IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavMeshController.NativeMethodInfoPtr_IsFinished_Public_Abstract_Virtual_New_NavMeshResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+		System.IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INavMeshController.NativeMethodInfoPtr_IsFinished_Public_Abstract_Virtual_New_NavMeshResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 		// Reading happens only after the exception check, so a failed call never unboxes an
 		// invalid return pointer.
