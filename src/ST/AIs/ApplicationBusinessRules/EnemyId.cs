@@ -17,13 +17,13 @@ namespace ST.AIs.ApplicationBusinessRules
         [CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe EnemyId() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EnemyId>.NativeClassPtr))
         {
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Null arguments, since the native constructor takes none.
-            IntPtr* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(EnemyId.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            // Native exceptions come back through intPtr and are thrown only here, after the call
+            IntPtr* args = null;
+            IL2CPP.il2cpp_runtime_invoke(EnemyId.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            // Native exceptions come back through exception and are thrown only here, after the call
             // returns.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>

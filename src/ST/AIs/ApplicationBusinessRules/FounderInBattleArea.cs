@@ -33,18 +33,18 @@ public class FounderInBattleArea : Il2CppSystem.Object
 		{
 			// Reads the raw reference stored at the field's runtime offset inside the native
 			// object; the offset comes from the field handle, so no managed layout is assumed.
-			System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FounderInBattleArea.NativeFieldInfoPtr__battleArea));
-			System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
+			System.IntPtr fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FounderInBattleArea.NativeFieldInfoPtr__battleArea));
+			System.IntPtr valuePtr = *(System.IntPtr*)fieldPtr;
 			// A null native reference maps to null; otherwise a new wrapper is built on each read,
 			// so two reads are not reference-equal.
-			return (intPtr2 == System.IntPtr.Zero) ? null : new BattleArea(intPtr2);
+			return (valuePtr == System.IntPtr.Zero) ? null : new BattleArea(valuePtr);
 		}
 		set
 		{
-			System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the GC write barrier rather than a raw pointer write, so the native
 			// collector sees the new reference. Assigning null stores a zero reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FounderInBattleArea.NativeFieldInfoPtr__battleArea)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (System.IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(FounderInBattleArea.NativeFieldInfoPtr__battleArea)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -52,16 +52,16 @@ public class FounderInBattleArea : Il2CppSystem.Object
 	{
 		get
 		{
-			System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FounderInBattleArea.NativeFieldInfoPtr__position));
-			System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
+			System.IntPtr fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FounderInBattleArea.NativeFieldInfoPtr__position));
+			System.IntPtr valuePtr = *(System.IntPtr*)fieldPtr;
 			// Same as the battle area getter: zero gives null and each read wraps the pointer in a
 			// new proxy.
-			return (intPtr2 == System.IntPtr.Zero) ? null : new TargetData<ST.Geometry.Domain.IMovingPosition>(intPtr2);
+			return (valuePtr == System.IntPtr.Zero) ? null : new TargetData<ST.Geometry.Domain.IMovingPosition>(valuePtr);
 		}
 		set
 		{
-			System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FounderInBattleArea.NativeFieldInfoPtr__position)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (System.IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(FounderInBattleArea.NativeFieldInfoPtr__position)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
